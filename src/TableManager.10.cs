@@ -1,5 +1,3 @@
-using Debugger;
-
 namespace JaldeLio.Table
 {	
 	public partial class TableManager

@@ -1,10 +1,6 @@
 using System;
 using System.Collections.Generic;
-using Engine;
-using Engine.Utility;
-using Engine.Properties;
 using JaldeLio;
-using Properties;
 
 namespace JaldeLio.Table
 {

@@ -275,7 +275,7 @@ namespace JaldeLio.Table
         /// <summary>
         /// file name, not including extension!
         /// </summary>
-        private static byte[] u(string filename)
+        private static byte[] GetBytesForBundle(string filename)
         {
             // Loading before the copy to the persistent folder only logs a warning and carries on,
             // so this call may read the bundle even when a newer local file is due to be copied.

@@ -2,9 +2,6 @@ namespace JaldeLio.Table
 {
     using UnityEngine;
     using FlatBuffers;
-    using Msg.ClientMessage;
-    using MuGame;
-    using Mono.Data.Sqlite;
 
     public partial class TableManager
     { 

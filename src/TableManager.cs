@@ -6,40 +6,6 @@ namespace JaldeLio.Table
 {
     public partial class TableManager
     {
-        /// <summary>
-        /// Static, so every path below is shared by the whole process and stays null until
-        /// something assigns it.
-        /// </summary>
-        static string dataPath;
-        static string streamingAssetsPath;
-        static string persistentDataPath;
-        /// <summary>
-        /// Public and static, so any caller can reach this thread. Dictionary is not thread-safe,
-        /// so code that reads the g_ lookups while this thread is still filling them can see a
-        /// half-built table unless it waits for the thread first.
-        /// </summary>
-        public static System.Threading.Thread curThread;
-        /// <summary>
-        /// As a static field this keeps the last byte array reachable, and so in memory, until it
-        /// is overwritten or set to null.
-        /// </summary>
-        static byte[] assetBytes;
-        static processTableText processFunc;
-        /// <summary>
-        /// Defaults to false until code sets it, and any caller may change it because it is public.
-        /// </summary>
-        public static bool bHasCopyTableToPersistentFolder;
-        /// <summary>
-        /// A Unity AssetBundle keeps its loaded contents in memory until AssetBundle.Unload is
-        /// called on it, so holding it in a static keeps the table data resident.
-        /// </summary>
-        static AssetBundle m_TableFileBundle;
-        /// <summary>
-        /// Takes a string and returns its bytes. Invoking it while it is still null throws
-        /// NullReferenceException, so it has to be assigned before any table is read through it.
-        /// </summary>
-        public static Func<string, byte[]> LoadFunc;
-
         #region .tab Define
 
         #region [AccountFanLi.tab]

@@ -1342,8 +1342,8 @@ namespace JaldeLio.Table
 		#region BuildingLevelUpB
 
 		/// <summary>
-		/// Builds the map for the B variant of building upgrades, keyed by level. No getter in this
-		/// region builds it on first use, so it is filled only when this method is called.
+		/// Builds the map for the B variant of building upgrades, keyed by level.
+		/// GetBuildingLevelUpB builds it on first use.
 		/// </summary>
 		public static bool InitTable_BuildingLevelUpB()
 		{
@@ -1374,6 +1374,1191 @@ namespace JaldeLio.Table
 
 			return true;
 		}
+
+
+		public static List<Tab_BuildingLevelUpB> GetBuildingLevelUpBByID(int nKey)
+		{
+			List<Tab_BuildingLevelUpB> list = null;
+			GetBuildingLevelUpB().TryGetValue(nKey, out list);
+			return list;
+		}
+
+		public static Tab_BuildingLevelUpB GetBuildingLevelUpBByID(int nKey, int nIndex)
+		{
+			if (nIndex < 0)
+			{
+				return null;
+			}
+
+			List<Tab_BuildingLevelUpB> list = GetBuildingLevelUpBByID(nKey);
+			if (list != null && nIndex < list.Count)
+			{
+				return list[nIndex];
+			}
+			return null;
+		}
+
+		public static Dictionary<int, List<Tab_BuildingLevelUpB>> GetBuildingLevelUpB()
+		{
+			if(g_BuildingLevelUpB == null)
+			{
+				InitTable_BuildingLevelUpB();
+			}
+			return g_BuildingLevelUpB;
+		}
+
 		#endregion BuildingLevelUpB
+
+		#region BuildingLevelUpJ
+
+		public static bool InitTable_BuildingLevelUpJ()
+		{
+			Tabs_BuildingLevelUpJ tabs = tabs_BuildingLevelUpJ;
+			int nMax = tabs.DataLength;
+			g_BuildingLevelUpJ = new Dictionary<int, List<Tab_BuildingLevelUpJ>>(nMax);
+
+			for (int i = 0; i < nMax; ++i)
+			{
+				Tab_BuildingLevelUpJ tab = tabs.GetData(i);
+				if (tab == null)
+				{
+					continue;
+				}
+
+				int nId = tab.LevelID;
+				List<Tab_BuildingLevelUpJ> tabList = null;
+				if (!g_BuildingLevelUpJ.TryGetValue(nId, out tabList))
+				{
+					tabList = new List<Tab_BuildingLevelUpJ>(1);
+					g_BuildingLevelUpJ.Add(nId, tabList);
+				}
+
+				tabList.Add(tab);
+			}
+
+			return true;
+		}
+
+
+		public static List<Tab_BuildingLevelUpJ> GetBuildingLevelUpJByID(int nKey)
+		{
+			List<Tab_BuildingLevelUpJ> list = null;
+			GetBuildingLevelUpJ().TryGetValue(nKey, out list);
+			return list;
+		}
+
+		public static Tab_BuildingLevelUpJ GetBuildingLevelUpJByID(int nKey, int nIndex)
+		{
+			if (nIndex < 0)
+			{
+				return null;
+			}
+
+			List<Tab_BuildingLevelUpJ> list = GetBuildingLevelUpJByID(nKey);
+			if (list != null && nIndex < list.Count)
+			{
+				return list[nIndex];
+			}
+			return null;
+		}
+
+		public static Dictionary<int, List<Tab_BuildingLevelUpJ>> GetBuildingLevelUpJ()
+		{
+			if(g_BuildingLevelUpJ == null)
+			{
+				InitTable_BuildingLevelUpJ();
+			}
+			return g_BuildingLevelUpJ;
+		}
+
+		#endregion BuildingLevelUpJ
+
+		#region BuildingZhuFang
+
+		public static bool InitTable_BuildingZhuFang()
+		{
+			Tabs_BuildingZhuFang tabs = tabs_BuildingZhuFang;
+			int nMax = tabs.DataLength;
+			g_BuildingZhuFang = new Dictionary<int, List<Tab_BuildingZhuFang>>(nMax);
+
+			for (int i = 0; i < nMax; ++i)
+			{
+				Tab_BuildingZhuFang tab = tabs.GetData(i);
+				if (tab == null)
+				{
+					continue;
+				}
+
+				int nId = tab.Id;
+				List<Tab_BuildingZhuFang> tabList = null;
+				if (!g_BuildingZhuFang.TryGetValue(nId, out tabList))
+				{
+					tabList = new List<Tab_BuildingZhuFang>(1);
+					g_BuildingZhuFang.Add(nId, tabList);
+				}
+
+				tabList.Add(tab);
+			}
+
+			return true;
+		}
+
+
+		public static List<Tab_BuildingZhuFang> GetBuildingZhuFangByID(int nKey)
+		{
+			List<Tab_BuildingZhuFang> list = null;
+			GetBuildingZhuFang().TryGetValue(nKey, out list);
+			return list;
+		}
+
+		public static Tab_BuildingZhuFang GetBuildingZhuFangByID(int nKey, int nIndex)
+		{
+			if (nIndex < 0)
+			{
+				return null;
+			}
+
+			List<Tab_BuildingZhuFang> list = GetBuildingZhuFangByID(nKey);
+			if (list != null && nIndex < list.Count)
+			{
+				return list[nIndex];
+			}
+			return null;
+		}
+
+		public static Dictionary<int, List<Tab_BuildingZhuFang>> GetBuildingZhuFang()
+		{
+			if(g_BuildingZhuFang == null)
+			{
+				InitTable_BuildingZhuFang();
+			}
+			return g_BuildingZhuFang;
+		}
+
+		#endregion BuildingZhuFang
+
+		#region CardAttr
+
+		public static bool InitTable_CardAttr()
+		{
+			Tabs_CardAttr tabs = tabs_CardAttr;
+			int nMax = tabs.DataLength;
+			g_CardAttr = new Dictionary<int, List<Tab_CardAttr>>(nMax);
+
+			for (int i = 0; i < nMax; ++i)
+			{
+				Tab_CardAttr tab = tabs.GetData(i);
+				if (tab == null)
+				{
+					continue;
+				}
+
+				int nId = tab.Id;
+				List<Tab_CardAttr> tabList = null;
+				if (!g_CardAttr.TryGetValue(nId, out tabList))
+				{
+					tabList = new List<Tab_CardAttr>(1);
+					g_CardAttr.Add(nId, tabList);
+				}
+
+				tabList.Add(tab);
+			}
+
+			return true;
+		}
+
+
+		public static List<Tab_CardAttr> GetCardAttrByID(int nKey)
+		{
+			List<Tab_CardAttr> list = null;
+			GetCardAttr().TryGetValue(nKey, out list);
+			return list;
+		}
+
+		public static Tab_CardAttr GetCardAttrByID(int nKey, int nIndex)
+		{
+			if (nIndex < 0)
+			{
+				return null;
+			}
+
+			List<Tab_CardAttr> list = GetCardAttrByID(nKey);
+			if (list != null && nIndex < list.Count)
+			{
+				return list[nIndex];
+			}
+			return null;
+		}
+
+		public static Dictionary<int, List<Tab_CardAttr>> GetCardAttr()
+		{
+			if(g_CardAttr == null)
+			{
+				InitTable_CardAttr();
+			}
+			return g_CardAttr;
+		}
+
+		#endregion CardAttr
+
+		#region CardLevel
+
+		public static bool InitTable_CardLevel()
+		{
+			Tabs_CardLevel tabs = tabs_CardLevel;
+			int nMax = tabs.DataLength;
+			g_CardLevel = new Dictionary<int, List<Tab_CardLevel>>(nMax);
+
+			for (int i = 0; i < nMax; ++i)
+			{
+				Tab_CardLevel tab = tabs.GetData(i);
+				if (tab == null)
+				{
+					continue;
+				}
+
+				int nId = tab.Id;
+				List<Tab_CardLevel> tabList = null;
+				if (!g_CardLevel.TryGetValue(nId, out tabList))
+				{
+					tabList = new List<Tab_CardLevel>(1);
+					g_CardLevel.Add(nId, tabList);
+				}
+
+				tabList.Add(tab);
+			}
+
+			return true;
+		}
+
+
+		public static List<Tab_CardLevel> GetCardLevelByID(int nKey)
+		{
+			List<Tab_CardLevel> list = null;
+			GetCardLevel().TryGetValue(nKey, out list);
+			return list;
+		}
+
+		public static Tab_CardLevel GetCardLevelByID(int nKey, int nIndex)
+		{
+			if (nIndex < 0)
+			{
+				return null;
+			}
+
+			List<Tab_CardLevel> list = GetCardLevelByID(nKey);
+			if (list != null && nIndex < list.Count)
+			{
+				return list[nIndex];
+			}
+			return null;
+		}
+
+		public static Dictionary<int, List<Tab_CardLevel>> GetCardLevel()
+		{
+			if(g_CardLevel == null)
+			{
+				InitTable_CardLevel();
+			}
+			return g_CardLevel;
+		}
+
+		#endregion CardLevel
+
+		#region CardMain
+
+		public static bool InitTable_CardMain()
+		{
+			Tabs_CardMain tabs = tabs_CardMain;
+			int nMax = tabs.DataLength;
+			g_CardMain = new Dictionary<int, List<Tab_CardMain>>(nMax);
+
+			for (int i = 0; i < nMax; ++i)
+			{
+				Tab_CardMain tab = tabs.GetData(i);
+				if (tab == null)
+				{
+					continue;
+				}
+
+				int nId = tab.Id;
+				List<Tab_CardMain> tabList = null;
+				if (!g_CardMain.TryGetValue(nId, out tabList))
+				{
+					tabList = new List<Tab_CardMain>(1);
+					g_CardMain.Add(nId, tabList);
+				}
+
+				tabList.Add(tab);
+			}
+
+			return true;
+		}
+
+
+		public static List<Tab_CardMain> GetCardMainByID(int nKey)
+		{
+			List<Tab_CardMain> list = null;
+			GetCardMain().TryGetValue(nKey, out list);
+			return list;
+		}
+
+		public static Tab_CardMain GetCardMainByID(int nKey, int nIndex)
+		{
+			if (nIndex < 0)
+			{
+				return null;
+			}
+
+			List<Tab_CardMain> list = GetCardMainByID(nKey);
+			if (list != null && nIndex < list.Count)
+			{
+				return list[nIndex];
+			}
+			return null;
+		}
+
+		public static Dictionary<int, List<Tab_CardMain>> GetCardMain()
+		{
+			if(g_CardMain == null)
+			{
+				InitTable_CardMain();
+			}
+			return g_CardMain;
+		}
+
+		#endregion CardMain
+
+		#region CardYoke
+
+		public static bool InitTable_CardYoke()
+		{
+			Tabs_CardYoke tabs = tabs_CardYoke;
+			int nMax = tabs.DataLength;
+			g_CardYoke = new Dictionary<int, List<Tab_CardYoke>>(nMax);
+
+			for (int i = 0; i < nMax; ++i)
+			{
+				Tab_CardYoke tab = tabs.GetData(i);
+				if (tab == null)
+				{
+					continue;
+				}
+
+				int nId = tab.Id;
+				List<Tab_CardYoke> tabList = null;
+				if (!g_CardYoke.TryGetValue(nId, out tabList))
+				{
+					tabList = new List<Tab_CardYoke>(1);
+					g_CardYoke.Add(nId, tabList);
+				}
+
+				tabList.Add(tab);
+			}
+
+			return true;
+		}
+
+
+		public static List<Tab_CardYoke> GetCardYokeByID(int nKey)
+		{
+			List<Tab_CardYoke> list = null;
+			GetCardYoke().TryGetValue(nKey, out list);
+			return list;
+		}
+
+		public static Tab_CardYoke GetCardYokeByID(int nKey, int nIndex)
+		{
+			if (nIndex < 0)
+			{
+				return null;
+			}
+
+			List<Tab_CardYoke> list = GetCardYokeByID(nKey);
+			if (list != null && nIndex < list.Count)
+			{
+				return list[nIndex];
+			}
+			return null;
+		}
+
+		public static Dictionary<int, List<Tab_CardYoke>> GetCardYoke()
+		{
+			if(g_CardYoke == null)
+			{
+				InitTable_CardYoke();
+			}
+			return g_CardYoke;
+		}
+
+		#endregion CardYoke
+
+		#region CastType
+
+		public static bool InitTable_CastType()
+		{
+			Tabs_CastType tabs = tabs_CastType;
+			int nMax = tabs.DataLength;
+			g_CastType = new Dictionary<int, List<Tab_CastType>>(nMax);
+
+			for (int i = 0; i < nMax; ++i)
+			{
+				Tab_CastType tab = tabs.GetData(i);
+				if (tab == null)
+				{
+					continue;
+				}
+
+				int nId = tab.Id;
+				List<Tab_CastType> tabList = null;
+				if (!g_CastType.TryGetValue(nId, out tabList))
+				{
+					tabList = new List<Tab_CastType>(1);
+					g_CastType.Add(nId, tabList);
+				}
+
+				tabList.Add(tab);
+			}
+
+			return true;
+		}
+
+
+		public static List<Tab_CastType> GetCastTypeByID(int nKey)
+		{
+			List<Tab_CastType> list = null;
+			GetCastType().TryGetValue(nKey, out list);
+			return list;
+		}
+
+		public static Tab_CastType GetCastTypeByID(int nKey, int nIndex)
+		{
+			if (nIndex < 0)
+			{
+				return null;
+			}
+
+			List<Tab_CastType> list = GetCastTypeByID(nKey);
+			if (list != null && nIndex < list.Count)
+			{
+				return list[nIndex];
+			}
+			return null;
+		}
+
+		public static Dictionary<int, List<Tab_CastType>> GetCastType()
+		{
+			if(g_CastType == null)
+			{
+				InitTable_CastType();
+			}
+			return g_CastType;
+		}
+
+		#endregion CastType
+
+		#region ClientPreLoadBundleConfig
+
+		public static bool InitTable_ClientPreLoadBundleConfig()
+		{
+			Tabs_ClientPreLoadBundleConfig tabs = tabs_ClientPreLoadBundleConfig;
+			int nMax = tabs.DataLength;
+			g_ClientPreLoadBundleConfig = new Dictionary<int, List<Tab_ClientPreLoadBundleConfig>>(nMax);
+
+			for (int i = 0; i < nMax; ++i)
+			{
+				Tab_ClientPreLoadBundleConfig tab = tabs.GetData(i);
+				if (tab == null)
+				{
+					continue;
+				}
+
+				int nId = tab.Id;
+				List<Tab_ClientPreLoadBundleConfig> tabList = null;
+				if (!g_ClientPreLoadBundleConfig.TryGetValue(nId, out tabList))
+				{
+					tabList = new List<Tab_ClientPreLoadBundleConfig>(1);
+					g_ClientPreLoadBundleConfig.Add(nId, tabList);
+				}
+
+				tabList.Add(tab);
+			}
+
+			return true;
+		}
+
+
+		public static List<Tab_ClientPreLoadBundleConfig> GetClientPreLoadBundleConfigByID(int nKey)
+		{
+			List<Tab_ClientPreLoadBundleConfig> list = null;
+			GetClientPreLoadBundleConfig().TryGetValue(nKey, out list);
+			return list;
+		}
+
+		public static Tab_ClientPreLoadBundleConfig GetClientPreLoadBundleConfigByID(int nKey, int nIndex)
+		{
+			if (nIndex < 0)
+			{
+				return null;
+			}
+
+			List<Tab_ClientPreLoadBundleConfig> list = GetClientPreLoadBundleConfigByID(nKey);
+			if (list != null && nIndex < list.Count)
+			{
+				return list[nIndex];
+			}
+			return null;
+		}
+
+		public static Dictionary<int, List<Tab_ClientPreLoadBundleConfig>> GetClientPreLoadBundleConfig()
+		{
+			if(g_ClientPreLoadBundleConfig == null)
+			{
+				InitTable_ClientPreLoadBundleConfig();
+			}
+			return g_ClientPreLoadBundleConfig;
+		}
+
+		#endregion ClientPreLoadBundleConfig
+
+		#region ClientStoryTable
+
+		public static bool InitTable_ClientStoryTable()
+		{
+			Tabs_ClientStoryTable tabs = tabs_ClientStoryTable;
+			int nMax = tabs.DataLength;
+			g_ClientStoryTable = new Dictionary<int, List<Tab_ClientStoryTable>>(nMax);
+
+			for (int i = 0; i < nMax; ++i)
+			{
+				Tab_ClientStoryTable tab = tabs.GetData(i);
+				if (tab == null)
+				{
+					continue;
+				}
+
+				int nId = tab.Id;
+				List<Tab_ClientStoryTable> tabList = null;
+				if (!g_ClientStoryTable.TryGetValue(nId, out tabList))
+				{
+					tabList = new List<Tab_ClientStoryTable>(1);
+					g_ClientStoryTable.Add(nId, tabList);
+				}
+
+				tabList.Add(tab);
+			}
+
+			return true;
+		}
+
+
+		public static List<Tab_ClientStoryTable> GetClientStoryTableByID(int nKey)
+		{
+			List<Tab_ClientStoryTable> list = null;
+			GetClientStoryTable().TryGetValue(nKey, out list);
+			return list;
+		}
+
+		public static Tab_ClientStoryTable GetClientStoryTableByID(int nKey, int nIndex)
+		{
+			if (nIndex < 0)
+			{
+				return null;
+			}
+
+			List<Tab_ClientStoryTable> list = GetClientStoryTableByID(nKey);
+			if (list != null && nIndex < list.Count)
+			{
+				return list[nIndex];
+			}
+			return null;
+		}
+
+		public static Dictionary<int, List<Tab_ClientStoryTable>> GetClientStoryTable()
+		{
+			if(g_ClientStoryTable == null)
+			{
+				InitTable_ClientStoryTable();
+			}
+			return g_ClientStoryTable;
+		}
+
+		#endregion ClientStoryTable
+
+		#region ClientMonsterGenerator
+
+		public static bool InitTable_ClientMonsterGenerator()
+		{
+			Tabs_ClientMonsterGenerator tabs = tabs_ClientMonsterGenerator;
+			int nMax = tabs.DataLength;
+			g_ClientMonsterGenerator = new Dictionary<int, List<Tab_ClientMonsterGenerator>>(nMax);
+
+			for (int i = 0; i < nMax; ++i)
+			{
+				Tab_ClientMonsterGenerator tab = tabs.GetData(i);
+				if (tab == null)
+				{
+					continue;
+				}
+
+				int nId = tab.Id;
+				List<Tab_ClientMonsterGenerator> tabList = null;
+				if (!g_ClientMonsterGenerator.TryGetValue(nId, out tabList))
+				{
+					tabList = new List<Tab_ClientMonsterGenerator>(1);
+					g_ClientMonsterGenerator.Add(nId, tabList);
+				}
+
+				tabList.Add(tab);
+			}
+
+			return true;
+		}
+
+
+		public static List<Tab_ClientMonsterGenerator> GetClientMonsterGeneratorByID(int nKey)
+		{
+			List<Tab_ClientMonsterGenerator> list = null;
+			GetClientMonsterGenerator().TryGetValue(nKey, out list);
+			return list;
+		}
+
+		public static Tab_ClientMonsterGenerator GetClientMonsterGeneratorByID(int nKey, int nIndex)
+		{
+			if (nIndex < 0)
+			{
+				return null;
+			}
+
+			List<Tab_ClientMonsterGenerator> list = GetClientMonsterGeneratorByID(nKey);
+			if (list != null && nIndex < list.Count)
+			{
+				return list[nIndex];
+			}
+			return null;
+		}
+
+		public static Dictionary<int, List<Tab_ClientMonsterGenerator>> GetClientMonsterGenerator()
+		{
+			if(g_ClientMonsterGenerator == null)
+			{
+				InitTable_ClientMonsterGenerator();
+			}
+			return g_ClientMonsterGenerator;
+		}
+
+		#endregion ClientMonsterGenerator
+
+		#region CollectAttr
+
+		public static bool InitTable_CollectAttr()
+		{
+			Tabs_CollectAttr tabs = tabs_CollectAttr;
+			int nMax = tabs.DataLength;
+			g_CollectAttr = new Dictionary<int, List<Tab_CollectAttr>>(nMax);
+
+			for (int i = 0; i < nMax; ++i)
+			{
+				Tab_CollectAttr tab = tabs.GetData(i);
+				if (tab == null)
+				{
+					continue;
+				}
+
+				int nId = tab.Id;
+				List<Tab_CollectAttr> tabList = null;
+				if (!g_CollectAttr.TryGetValue(nId, out tabList))
+				{
+					tabList = new List<Tab_CollectAttr>(1);
+					g_CollectAttr.Add(nId, tabList);
+				}
+
+				tabList.Add(tab);
+			}
+
+			return true;
+		}
+
+
+		public static List<Tab_CollectAttr> GetCollectAttrByID(int nKey)
+		{
+			List<Tab_CollectAttr> list = null;
+			GetCollectAttr().TryGetValue(nKey, out list);
+			return list;
+		}
+
+		public static Tab_CollectAttr GetCollectAttrByID(int nKey, int nIndex)
+		{
+			if (nIndex < 0)
+			{
+				return null;
+			}
+
+			List<Tab_CollectAttr> list = GetCollectAttrByID(nKey);
+			if (list != null && nIndex < list.Count)
+			{
+				return list[nIndex];
+			}
+			return null;
+		}
+
+		public static Dictionary<int, List<Tab_CollectAttr>> GetCollectAttr()
+		{
+			if(g_CollectAttr == null)
+			{
+				InitTable_CollectAttr();
+			}
+			return g_CollectAttr;
+		}
+
+		#endregion CollectAttr
+
+		#region CombatStrength
+
+		public static bool InitTable_CombatStrength()
+		{
+			Tabs_CombatStrength tabs = tabs_CombatStrength;
+			int nMax = tabs.DataLength;
+			g_CombatStrength = new Dictionary<int, List<Tab_CombatStrength>>(nMax);
+
+			for (int i = 0; i < nMax; ++i)
+			{
+				Tab_CombatStrength tab = tabs.GetData(i);
+				if (tab == null)
+				{
+					continue;
+				}
+
+				int nId = tab.Id;
+				List<Tab_CombatStrength> tabList = null;
+				if (!g_CombatStrength.TryGetValue(nId, out tabList))
+				{
+					tabList = new List<Tab_CombatStrength>(1);
+					g_CombatStrength.Add(nId, tabList);
+				}
+
+				tabList.Add(tab);
+			}
+
+			return true;
+		}
+
+
+		public static List<Tab_CombatStrength> GetCombatStrengthByID(int nKey)
+		{
+			List<Tab_CombatStrength> list = null;
+			GetCombatStrength().TryGetValue(nKey, out list);
+			return list;
+		}
+
+		public static Tab_CombatStrength GetCombatStrengthByID(int nKey, int nIndex)
+		{
+			if (nIndex < 0)
+			{
+				return null;
+			}
+
+			List<Tab_CombatStrength> list = GetCombatStrengthByID(nKey);
+			if (list != null && nIndex < list.Count)
+			{
+				return list[nIndex];
+			}
+			return null;
+		}
+
+		public static Dictionary<int, List<Tab_CombatStrength>> GetCombatStrength()
+		{
+			if(g_CombatStrength == null)
+			{
+				InitTable_CombatStrength();
+			}
+			return g_CombatStrength;
+		}
+
+		#endregion CombatStrength
+
+		#region CombineGenus
+
+		public static bool InitTable_CombineGenus()
+		{
+			Tabs_CombineGenus tabs = tabs_CombineGenus;
+			int nMax = tabs.DataLength;
+			g_CombineGenus = new Dictionary<int, List<Tab_CombineGenus>>(nMax);
+
+			for (int i = 0; i < nMax; ++i)
+			{
+				Tab_CombineGenus tab = tabs.GetData(i);
+				if (tab == null)
+				{
+					continue;
+				}
+
+				int nId = tab.Id;
+				List<Tab_CombineGenus> tabList = null;
+				if (!g_CombineGenus.TryGetValue(nId, out tabList))
+				{
+					tabList = new List<Tab_CombineGenus>(1);
+					g_CombineGenus.Add(nId, tabList);
+				}
+
+				tabList.Add(tab);
+			}
+
+			return true;
+		}
+
+
+		public static List<Tab_CombineGenus> GetCombineGenusByID(int nKey)
+		{
+			List<Tab_CombineGenus> list = null;
+			GetCombineGenus().TryGetValue(nKey, out list);
+			return list;
+		}
+
+		public static Tab_CombineGenus GetCombineGenusByID(int nKey, int nIndex)
+		{
+			if (nIndex < 0)
+			{
+				return null;
+			}
+
+			List<Tab_CombineGenus> list = GetCombineGenusByID(nKey);
+			if (list != null && nIndex < list.Count)
+			{
+				return list[nIndex];
+			}
+			return null;
+		}
+
+		public static Dictionary<int, List<Tab_CombineGenus>> GetCombineGenus()
+		{
+			if(g_CombineGenus == null)
+			{
+				InitTable_CombineGenus();
+			}
+			return g_CombineGenus;
+		}
+
+		#endregion CombineGenus
+
+		#region Combohit
+
+		public static bool InitTable_Combohit()
+		{
+			Tabs_Combohit tabs = tabs_Combohit;
+			int nMax = tabs.DataLength;
+			g_Combohit = new Dictionary<int, List<Tab_Combohit>>(nMax);
+
+			for (int i = 0; i < nMax; ++i)
+			{
+				Tab_Combohit tab = tabs.GetData(i);
+				if (tab == null)
+				{
+					continue;
+				}
+
+				int nId = tab.Id;
+				List<Tab_Combohit> tabList = null;
+				if (!g_Combohit.TryGetValue(nId, out tabList))
+				{
+					tabList = new List<Tab_Combohit>(1);
+					g_Combohit.Add(nId, tabList);
+				}
+
+				tabList.Add(tab);
+			}
+
+			return true;
+		}
+
+
+		public static List<Tab_Combohit> GetCombohitByID(int nKey)
+		{
+			List<Tab_Combohit> list = null;
+			GetCombohit().TryGetValue(nKey, out list);
+			return list;
+		}
+
+		public static Tab_Combohit GetCombohitByID(int nKey, int nIndex)
+		{
+			if (nIndex < 0)
+			{
+				return null;
+			}
+
+			List<Tab_Combohit> list = GetCombohitByID(nKey);
+			if (list != null && nIndex < list.Count)
+			{
+				return list[nIndex];
+			}
+			return null;
+		}
+
+		public static Dictionary<int, List<Tab_Combohit>> GetCombohit()
+		{
+			if(g_Combohit == null)
+			{
+				InitTable_Combohit();
+			}
+			return g_Combohit;
+		}
+
+		#endregion Combohit
+
+		#region ConfigForClientAndServer
+
+		public static bool InitTable_ConfigForClientAndServer()
+		{
+			Tabs_ConfigForClientAndServer tabs = tabs_ConfigForClientAndServer;
+			int nMax = tabs.DataLength;
+			g_ConfigForClientAndServer = new Dictionary<int, List<Tab_ConfigForClientAndServer>>(nMax);
+
+			for (int i = 0; i < nMax; ++i)
+			{
+				Tab_ConfigForClientAndServer tab = tabs.GetData(i);
+				if (tab == null)
+				{
+					continue;
+				}
+
+				int nId = tab.Id;
+				List<Tab_ConfigForClientAndServer> tabList = null;
+				if (!g_ConfigForClientAndServer.TryGetValue(nId, out tabList))
+				{
+					tabList = new List<Tab_ConfigForClientAndServer>(1);
+					g_ConfigForClientAndServer.Add(nId, tabList);
+				}
+
+				tabList.Add(tab);
+			}
+
+			return true;
+		}
+
+
+		public static List<Tab_ConfigForClientAndServer> GetConfigForClientAndServerByID(int nKey)
+		{
+			List<Tab_ConfigForClientAndServer> list = null;
+			GetConfigForClientAndServer().TryGetValue(nKey, out list);
+			return list;
+		}
+
+		public static Tab_ConfigForClientAndServer GetConfigForClientAndServerByID(int nKey, int nIndex)
+		{
+			if (nIndex < 0)
+			{
+				return null;
+			}
+
+			List<Tab_ConfigForClientAndServer> list = GetConfigForClientAndServerByID(nKey);
+			if (list != null && nIndex < list.Count)
+			{
+				return list[nIndex];
+			}
+			return null;
+		}
+
+		public static Dictionary<int, List<Tab_ConfigForClientAndServer>> GetConfigForClientAndServer()
+		{
+			if(g_ConfigForClientAndServer == null)
+			{
+				InitTable_ConfigForClientAndServer();
+			}
+			return g_ConfigForClientAndServer;
+		}
+
+		#endregion ConfigForClientAndServer
+
+		#region CrossServerTeamGrowReward
+
+		public static bool InitTable_CrossServerTeamGrowReward()
+		{
+			Tabs_CrossServerTeamGrowReward tabs = tabs_CrossServerTeamGrowReward;
+			int nMax = tabs.DataLength;
+			g_CrossServerTeamGrowReward = new Dictionary<int, List<Tab_CrossServerTeamGrowReward>>(nMax);
+
+			for (int i = 0; i < nMax; ++i)
+			{
+				Tab_CrossServerTeamGrowReward tab = tabs.GetData(i);
+				if (tab == null)
+				{
+					continue;
+				}
+
+				int nId = tab.Id;
+				List<Tab_CrossServerTeamGrowReward> tabList = null;
+				if (!g_CrossServerTeamGrowReward.TryGetValue(nId, out tabList))
+				{
+					tabList = new List<Tab_CrossServerTeamGrowReward>(1);
+					g_CrossServerTeamGrowReward.Add(nId, tabList);
+				}
+
+				tabList.Add(tab);
+			}
+
+			return true;
+		}
+
+
+		public static List<Tab_CrossServerTeamGrowReward> GetCrossServerTeamGrowRewardByID(int nKey)
+		{
+			List<Tab_CrossServerTeamGrowReward> list = null;
+			GetCrossServerTeamGrowReward().TryGetValue(nKey, out list);
+			return list;
+		}
+
+		public static Tab_CrossServerTeamGrowReward GetCrossServerTeamGrowRewardByID(int nKey, int nIndex)
+		{
+			if (nIndex < 0)
+			{
+				return null;
+			}
+
+			List<Tab_CrossServerTeamGrowReward> list = GetCrossServerTeamGrowRewardByID(nKey);
+			if (list != null && nIndex < list.Count)
+			{
+				return list[nIndex];
+			}
+			return null;
+		}
+
+		public static Dictionary<int, List<Tab_CrossServerTeamGrowReward>> GetCrossServerTeamGrowReward()
+		{
+			if(g_CrossServerTeamGrowReward == null)
+			{
+				InitTable_CrossServerTeamGrowReward();
+			}
+			return g_CrossServerTeamGrowReward;
+		}
+
+		#endregion CrossServerTeamGrowReward
+
+		#region CrossServerTeamSortReward
+
+		public static bool InitTable_CrossServerTeamSortReward()
+		{
+			Tabs_CrossServerTeamSortReward tabs = tabs_CrossServerTeamSortReward;
+			int nMax = tabs.DataLength;
+			g_CrossServerTeamSortReward = new Dictionary<int, List<Tab_CrossServerTeamSortReward>>(nMax);
+
+			for (int i = 0; i < nMax; ++i)
+			{
+				Tab_CrossServerTeamSortReward tab = tabs.GetData(i);
+				if (tab == null)
+				{
+					continue;
+				}
+
+				int nId = tab.Id;
+				List<Tab_CrossServerTeamSortReward> tabList = null;
+				if (!g_CrossServerTeamSortReward.TryGetValue(nId, out tabList))
+				{
+					tabList = new List<Tab_CrossServerTeamSortReward>(1);
+					g_CrossServerTeamSortReward.Add(nId, tabList);
+				}
+
+				tabList.Add(tab);
+			}
+
+			return true;
+		}
+
+
+		public static List<Tab_CrossServerTeamSortReward> GetCrossServerTeamSortRewardByID(int nKey)
+		{
+			List<Tab_CrossServerTeamSortReward> list = null;
+			GetCrossServerTeamSortReward().TryGetValue(nKey, out list);
+			return list;
+		}
+
+		public static Tab_CrossServerTeamSortReward GetCrossServerTeamSortRewardByID(int nKey, int nIndex)
+		{
+			if (nIndex < 0)
+			{
+				return null;
+			}
+
+			List<Tab_CrossServerTeamSortReward> list = GetCrossServerTeamSortRewardByID(nKey);
+			if (list != null && nIndex < list.Count)
+			{
+				return list[nIndex];
+			}
+			return null;
+		}
+
+		public static Dictionary<int, List<Tab_CrossServerTeamSortReward>> GetCrossServerTeamSortReward()
+		{
+			if(g_CrossServerTeamSortReward == null)
+			{
+				InitTable_CrossServerTeamSortReward();
+			}
+			return g_CrossServerTeamSortReward;
+		}
+
+		#endregion CrossServerTeamSortReward
+
+		#region CutScenePath
+
+		public static bool InitTable_CutScenePath()
+		{
+			Tabs_CutScenePath tabs = tabs_CutScenePath;
+			int nMax = tabs.DataLength;
+			g_CutScenePath = new Dictionary<int, List<Tab_CutScenePath>>(nMax);
+
+			for (int i = 0; i < nMax; ++i)
+			{
+				Tab_CutScenePath tab = tabs.GetData(i);
+				if (tab == null)
+				{
+					continue;
+				}
+
+				int nId = tab.Id;
+				List<Tab_CutScenePath> tabList = null;
+				if (!g_CutScenePath.TryGetValue(nId, out tabList))
+				{
+					tabList = new List<Tab_CutScenePath>(1);
+					g_CutScenePath.Add(nId, tabList);
+				}
+
+				tabList.Add(tab);
+			}
+
+			return true;
+		}
+
+
+		public static List<Tab_CutScenePath> GetCutScenePathByID(int nKey)
+		{
+			List<Tab_CutScenePath> list = null;
+			GetCutScenePath().TryGetValue(nKey, out list);
+			return list;
+		}
+
+		public static Tab_CutScenePath GetCutScenePathByID(int nKey, int nIndex)
+		{
+			if (nIndex < 0)
+			{
+				return null;
+			}
+
+			List<Tab_CutScenePath> list = GetCutScenePathByID(nKey);
+			if (list != null && nIndex < list.Count)
+			{
+				return list[nIndex];
+			}
+			return null;
+		}
+
+		public static Dictionary<int, List<Tab_CutScenePath>> GetCutScenePath()
+		{
+			if(g_CutScenePath == null)
+			{
+				InitTable_CutScenePath();
+			}
+			return g_CutScenePath;
+		}
+
+		#endregion CutScenePath
     }
 }

@@ -1,4 +1,5 @@
 using Google.FlatBuffers;
+using JaldeLio.Table.Example;
 using Xunit;
 using ByteBuffer = FlatBuffers.ByteBuffer;
 
@@ -29,7 +30,7 @@ namespace JaldeLio.Table.Tests
         [Fact]
         public void ProfessionRowsReadBack()
         {
-            byte[] bytes = TableFiles.Build(b => Profession(b, 1, "剑客", "ring"), b => Profession(b, 2, "Mage", null));
+            byte[] bytes = TableFileWriter.Build(b => Profession(b, 1, "剑客", "ring"), b => Profession(b, 2, "Mage", null));
             Tabs_Profession tabs = Tabs_Profession.GetRootAsTabs_Profession(new ByteBuffer(bytes));
 
             Assert.Equal(2, tabs.getDataCount());

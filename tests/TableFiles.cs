@@ -1,28 +1,12 @@
 using System;
 using System.Security.Cryptography;
 using System.Text;
-using Google.FlatBuffers;
 
 namespace JaldeLio.Table.Tests
 {
-    /// <summary>Builds table buffers and encrypted files the way the game's tools ship them.</summary>
+    /// <summary>Encrypts files the way the game ships them.</summary>
     public static class TableFiles
     {
-        /// <summary>A root table whose first field is the vector of rows that each builder writes.</summary>
-        public static byte[] Build(params Func<FlatBufferBuilder, int>[] rows)
-        {
-            FlatBufferBuilder b = new FlatBufferBuilder(256);
-            int[] offsets = Array.ConvertAll(rows, row => row(b));
-            b.StartVector(4, offsets.Length, 4);
-            for (int i = offsets.Length - 1; i >= 0; i--)
-                b.AddOffset(offsets[i]);
-            VectorOffset data = b.EndVector();
-            b.StartTable(1);
-            b.AddOffset(0, data.Value, 0);
-            b.Finish(b.EndTable());
-            return b.SizedByteArray();
-        }
-
         /// <summary>A type-2 buffer: a 12-byte header starting with 2, then AES-CBC with the key and IV
         /// that IxriNiaDecrypt derives from its password and salt.</summary>
         public static byte[] AesEncrypt(byte[] plain)
