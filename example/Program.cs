@@ -66,20 +66,26 @@ namespace JaldeLio.Table.Example
         static int Row(FlatBufferBuilder b, string table, int key, int index)
         {
             if (table == "RoleName")
-            {
-                StringOffset id = b.CreateString(key.ToString());
-                StringOffset name = b.CreateString("Name" + index);
-                b.StartTable(2);
-                b.AddOffset(0, id.Value, 0);
-                b.AddOffset(1, name.Value, 0);
-                return b.EndTable();
-            }
+                return RoleName(key.ToString(), "Name" + index)(b);
             b.StartTable(1);
             if (table == "PlayerSkillCost")
                 b.AddShort(0, (short)key, 0);
             else
                 b.AddInt(0, key, 0);
             return b.EndTable();
+        }
+
+        public static Func<FlatBufferBuilder, int> RoleName(string id, string firstName)
+        {
+            return b =>
+            {
+                StringOffset idOffset = b.CreateString(id);
+                StringOffset name = b.CreateString(firstName);
+                b.StartTable(2);
+                b.AddOffset(0, idOffset.Value, 0);
+                b.AddOffset(1, name.Value, 0);
+                return b.EndTable();
+            };
         }
 
         /// <summary>A root table whose first field is the vector of rows that each builder writes.</summary>

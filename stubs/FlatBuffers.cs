@@ -17,7 +17,7 @@ namespace FlatBuffers
 
         public ByteBuffer(byte[] buffer) { Inner = new Google.FlatBuffers.ByteBuffer(buffer); }
 
-        public int Position { get { return Inner.Position; } set { Inner.Position = value; } }
+        public int Position { get { return Inner.Position; } }
         public byte Get(int index) { return Inner.Get(index); }
         public short GetShort(int offset) { return Inner.GetShort(offset); }
         public int GetInt(int offset) { return Inner.GetInt(offset); }

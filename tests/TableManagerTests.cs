@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
-using Google.FlatBuffers;
 using JaldeLio.Table.Example;
 using Xunit;
 
@@ -49,23 +48,10 @@ namespace JaldeLio.Table.Tests
             Assert.Equal(6, TableManager.GetProfessionByID(6, 0).Id);
         }
 
-        static Func<FlatBufferBuilder, int> RoleName(string id, string firstName)
-        {
-            return b =>
-            {
-                StringOffset idOffset = b.CreateString(id);
-                StringOffset name = b.CreateString(firstName);
-                b.StartTable(2);
-                b.AddOffset(0, idOffset.Value, 0);
-                b.AddOffset(1, name.Value, 0);
-                return b.EndTable();
-            };
-        }
-
         [Fact]
         public void RoleNameKeysAreItsIdsParsed()
         {
-            byte[] bytes = TableFileWriter.Build(RoleName("7", "Li"), RoleName("12", "Wang"), RoleName("07", "Zhao"));
+            byte[] bytes = TableFileWriter.Build(TableFileWriter.RoleName("7", "Li"), TableFileWriter.RoleName("12", "Wang"), TableFileWriter.RoleName("07", "Zhao"));
             IxriNiaDecrypt.EncryptTXT(bytes, Downloaded + "/RoleName.bin.bytes");
 
             Assert.Equal(new[] { "Li", "Zhao" }, TableManager.GetRoleNameByID(7).Select(row => row.FirstName));
