@@ -39,9 +39,11 @@ namespace JaldeLio.Table.Example
     /// </summary>
     public static class TableFileWriter
     {
+        static string[] tables;
+
         public static string[] Tables()
         {
-            return typeof(TableManager).Assembly.GetTypes().Where(t => t.Name.StartsWith("Tabs_")).Select(t => t.Name.Substring(5)).OrderBy(name => name, StringComparer.Ordinal).ToArray();
+            return tables ?? (tables = typeof(TableManager).Assembly.GetTypes().Where(t => t.Name.StartsWith("Tabs_")).Select(t => t.Name.Substring(5)).OrderBy(name => name, StringComparer.Ordinal).ToArray());
         }
 
         /// <summary>Each table has keys of its own, so a table read from another's file shows.</summary>
