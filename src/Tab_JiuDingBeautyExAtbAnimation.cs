@@ -29,7 +29,7 @@ public class Tab_JiuDingBeautyExAtbAnimation : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static Tab_JiuDingBeautyExAtbAnimation GetRootAsTab_JiuDingBeautyExAtbAnimation(ByteBuffer _bb) { return GetRootAsTab_JiuDingBeautyExAtbAnimation(_bb, new Tab_JiuDingBeautyExAtbAnimation()); }
   public static Tab_JiuDingBeautyExAtbAnimation GetRootAsTab_JiuDingBeautyExAtbAnimation(ByteBuffer _bb, Tab_JiuDingBeautyExAtbAnimation obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; _AnimationNames = null; _FailAnimation = null; }
   public Tab_JiuDingBeautyExAtbAnimation __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 
   public int Id { get { int o = __p.__offset(4); return o != 0 ? __p.bb.GetInt(o + __p.bb_pos) : (int)0; } } //动画表ID

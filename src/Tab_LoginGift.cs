@@ -48,7 +48,7 @@ public class Tab_LoginGift : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static Tab_LoginGift GetRootAsTab_LoginGift(ByteBuffer _bb) { return GetRootAsTab_LoginGift(_bb, new Tab_LoginGift()); }
   public static Tab_LoginGift GetRootAsTab_LoginGift(ByteBuffer _bb, Tab_LoginGift obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; _BaseAward1 = null; _BaseAward1Num = null; _BaseAward2 = null; _BaseAward2Num = null; _BaseAward3 = null; _BaseAward3Num = null; _BaseAward4 = null; _BaseAward4Num = null; _BaseAward5 = null; _BaseAward5Num = null; _BaseAward6 = null; _BaseAward6Num = null; _BaseAward7 = null; _BaseAward7Num = null; _BaseAward8 = null; _BaseAward8Num = null; _BaseAward9 = null; _BaseAward9Num = null; _BaseAward10 = null; _BaseAward10Num = null; _BaseAward11 = null; _BaseAward11Num = null; _BaseAward12 = null; _BaseAward12Num = null; _BaseAward13 = null; _BaseAward13Num = null; _BaseAward14 = null; _BaseAward14Num = null; _BaseAward15 = null; _BaseAward15Num = null; _BaseAward16 = null; _BaseAward16Num = null; }
   public Tab_LoginGift __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 
   public int Id { get { int o = __p.__offset(4); return o != 0 ? __p.bb.GetInt(o + __p.bb_pos) : (int)0; } }

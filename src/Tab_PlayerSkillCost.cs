@@ -11,7 +11,7 @@ namespace JaldeLio.Table
     public class Tab_PlayerSkillCost : IFlatbufferObject
     {
 
-        public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+        public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; _Career = null; _ItemCost = null; }
         public Tab_PlayerSkillCost __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 
 

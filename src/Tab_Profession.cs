@@ -11,7 +11,7 @@ namespace JaldeLio.Table
     public class Tab_Profession : IFlatbufferObject
     {
 
-        public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+        public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; _ProfessionName = null; _ProfessionMarryIcon = null; _ProfessionPic = null; _ProfessionNamePic = null; }
         public Tab_Profession __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 
 

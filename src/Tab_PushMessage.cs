@@ -10,7 +10,7 @@ namespace JaldeLio.Table
     public class Tab_PushMessage : IFlatbufferObject
     {
 
-        public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+        public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; _PushDay = null; _PushTime = null; _DisplayText = null; _VoiceName = null; _PushDayName = null; _Name = null; }
         public Tab_PushMessage __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 
 

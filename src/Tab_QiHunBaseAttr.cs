@@ -10,7 +10,7 @@ namespace JaldeLio.Table
     public class Tab_QiHunBaseAttr : IFlatbufferObject
     {
 
-        public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+        public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; _SelfAttrLvUp = null; _EquipValueLvUp = null; }
         public Tab_QiHunBaseAttr __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 
 

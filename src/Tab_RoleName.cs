@@ -34,7 +34,7 @@ public class Tab_RoleName : IFlatbufferObject
   /// Root offset is read from the first four bytes at the buffer position.
   /// </summary>
   public static Tab_RoleName GetRootAsTab_RoleName(ByteBuffer _bb, Tab_RoleName obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; _Id = null; _FirstName = null; }
   public Tab_RoleName __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 
   /// <summary>
@@ -44,7 +44,7 @@ public class Tab_RoleName : IFlatbufferObject
   public string Id { get { if (_Id != null) { return _Id; } int o = __p.__offset(4); return _Id = o != 0 ? __p.__string(o + __p.bb_pos) : string.Empty; } }
   public ArraySegment<byte>? GetIdBytes() { return __p.__vector_as_arraysegment(4); }
   /// <summary>
-  /// The returned string is cached; rebinding this instance leaves the old name in place.
+  /// The returned string is cached until this instance is bound to another row.
   /// </summary>
   public string FirstName { get { if (_FirstName != null) { return _FirstName; } int o = __p.__offset(6); return _FirstName = o != 0 ? __p.__string(o + __p.bb_pos) : string.Empty; } }
   public ArraySegment<byte>? GetFirstNameBytes() { return __p.__vector_as_arraysegment(6); }

@@ -61,13 +61,13 @@ public class Tabs_ShengShouBaseAtbLv : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static Tabs_ShengShouBaseAtbLv GetRootAsTabs_ShengShouBaseAtbLv(ByteBuffer _bb) { return GetRootAsTabs_ShengShouBaseAtbLv(_bb, new Tabs_ShengShouBaseAtbLv()); }
   public static Tabs_ShengShouBaseAtbLv GetRootAsTabs_ShengShouBaseAtbLv(ByteBuffer _bb, Tabs_ShengShouBaseAtbLv obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; _Data = null; }
   public Tabs_ShengShouBaseAtbLv __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 
   public Tab_ShengShouBaseAtbLv[] Data { 
      get 
      {
-         // The cache is built once on first use and never rebuilt, so rows read through Data stay
+         // The cache is built on first use and rebuilt only after __init, so rows read through Data stay
          // tied to the buffer that was current at that moment.
          if (_Data == null)
          {

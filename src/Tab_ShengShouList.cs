@@ -54,7 +54,7 @@ public class Tab_ShengShouList : IFlatbufferObject
   /// Position has moved gives a different root.
   /// </summary>
   public static Tab_ShengShouList GetRootAsTab_ShengShouList(ByteBuffer _bb, Tab_ShengShouList obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; _Name = null; _ModelPic = null; _BaGuaPos1BaseAtb = null; _BaGuaPos1RandAtb = null; _BaGuaPos1RandRate = null; _BaGuaPos2BaseAtb = null; _BaGuaPos2RandAtb = null; _BaGuaPos2RandRate = null; _BaGuaPos3BaseAtb = null; _BaGuaPos3RandAtb = null; _BaGuaPos3RandRate = null; _BaGuaPos4BaseAtb = null; _BaGuaPos4RandAtb = null; _BaGuaPos4RandRate = null; _BaGuaPos5BaseAtb = null; _BaGuaPos5RandAtb = null; _BaGuaPos5RandRate = null; _BaGuaPos6BaseAtb = null; _BaGuaPos6RandAtb = null; _BaGuaPos6RandRate = null; _BaGuaPos7BaseAtb = null; _BaGuaPos7RandAtb = null; _BaGuaPos7RandRate = null; _BaGuaPos8BaseAtb = null; _BaGuaPos8RandAtb = null; _BaGuaPos8RandRate = null; }
   public Tab_ShengShouList __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 
   public int Id { get { int o = __p.__offset(4); return o != 0 ? __p.bb.GetInt(o + __p.bb_pos) : (int)0; } }
@@ -188,13 +188,13 @@ public class Tabs_ShengShouList : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static Tabs_ShengShouList GetRootAsTabs_ShengShouList(ByteBuffer _bb) { return GetRootAsTabs_ShengShouList(_bb, new Tabs_ShengShouList()); }
   public static Tabs_ShengShouList GetRootAsTabs_ShengShouList(ByteBuffer _bb, Tabs_ShengShouList obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; _Data = null; }
   public Tabs_ShengShouList __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 
   public Tab_ShengShouList[] Data { 
      get 
      {
-         // The array is built only once. GetData is not cached and makes a new row object on each
+         // The array is built once per __init. GetData is not cached and makes a new row object on each
          // call, so rows from Data and rows from GetData are different instances with separate
          // string caches.
          if (_Data == null)

@@ -26,7 +26,7 @@ public class Tab_ShengShouSiXiang : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static Tab_ShengShouSiXiang GetRootAsTab_ShengShouSiXiang(ByteBuffer _bb) { return GetRootAsTab_ShengShouSiXiang(_bb, new Tab_ShengShouSiXiang()); }
   public static Tab_ShengShouSiXiang GetRootAsTab_ShengShouSiXiang(ByteBuffer _bb, Tab_ShengShouSiXiang obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; _ParamList = null; _DeactiveParamList = null; }
   public Tab_ShengShouSiXiang __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 
   public int Id { get { int o = __p.__offset(4); return o != 0 ? __p.bb.GetInt(o + __p.bb_pos) : (int)0; } }
@@ -71,7 +71,7 @@ public class Tabs_ShengShouSiXiang : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static Tabs_ShengShouSiXiang GetRootAsTabs_ShengShouSiXiang(ByteBuffer _bb) { return GetRootAsTabs_ShengShouSiXiang(_bb, new Tabs_ShengShouSiXiang()); }
   public static Tabs_ShengShouSiXiang GetRootAsTabs_ShengShouSiXiang(ByteBuffer _bb, Tabs_ShengShouSiXiang obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; _Data = null; }
   public Tabs_ShengShouSiXiang __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 
   public Tab_ShengShouSiXiang[] Data { 

@@ -282,10 +282,10 @@ public class Tab_RoleModel : IFlatbufferObject
   /// </summary>
   public static Tab_RoleModel GetRootAsTab_RoleModel(ByteBuffer _bb, Tab_RoleModel obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
   /// <summary>
-  /// Rebinding to a new position does not clear the cached fields, so a reused instance keeps
-  /// returning the previous row's strings and arrays once read.
+  /// Rebinding to a new position clears the cached fields, so a reused instance reads the new
+  /// row's strings and arrays.
   /// </summary>
-  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; _Name = null; _Title = null; _ResPath = null; _LodResPath = null; _AnimPath = null; _NPCSpriteName = null; _DeadSound = null; _WeaponHangingPoint = null; _IdleAnim = null; _Idle1Anim = null; _Idle2Anim = null; _RunAnim = null; _HitAnim = null; _HitHurtAnim = null; _DefAnim = null; _DefHitAnim = null; _DefFrontAnim = null; _DefBackAnim = null; _DefLeftAnim = null; _DefRightAnim = null; _DeadAnim = null; _HitDownAnim = null; _GroundAnim = null; _StandUpAnim = null; _FloatUpAnim = null; _FloatStayAnim = null; _FloatDownAnim = null; _MiningAnim = null; _RepairAnim = null; _CutWoodAnim = null; _CollectAnim = null; _Ride = null; _RideRest = null; _Ride01Rest = null; _Sworn = null; _DefEffectPosName = null; _Victory = null; _Salute = null; _Meditation = null; _Escort = null; _JumpBegin = null; _Jumping = null; _JumpEnd = null; _JieHun = null; }
   public Tab_RoleModel __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 
   /// <summary>
@@ -657,7 +657,7 @@ public class Tabs_RoleModel : IFlatbufferObject
   /// Binds the root from the leading offset, the same way a single row root is bound.
   /// </summary>
   public static Tabs_RoleModel GetRootAsTabs_RoleModel(ByteBuffer _bb, Tabs_RoleModel obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; _Data = null; }
   public Tabs_RoleModel __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 
   /// <summary>

@@ -28,7 +28,7 @@ _Notice = Notice;
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static Tab_UpdateNotice GetRootAsTab_UpdateNotice(ByteBuffer _bb) { return GetRootAsTab_UpdateNotice(_bb, new Tab_UpdateNotice()); }
   public static Tab_UpdateNotice GetRootAsTab_UpdateNotice(ByteBuffer _bb, Tab_UpdateNotice obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; _Time = null; _Range = null; _Participant = null; _Content = null; _Explain = null; _Notice = null; }
   public Tab_UpdateNotice __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 
   public int Id { get { int o = __p.__offset(4); return o != 0 ? __p.bb.GetInt(o + __p.bb_pos) : (int)0; } }
@@ -84,7 +84,7 @@ _Data = Data;
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static Tabs_UpdateNotice GetRootAsTabs_UpdateNotice(ByteBuffer _bb) { return GetRootAsTabs_UpdateNotice(_bb, new Tabs_UpdateNotice()); }
   public static Tabs_UpdateNotice GetRootAsTabs_UpdateNotice(ByteBuffer _bb, Tabs_UpdateNotice obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; _Data = null; }
   public Tabs_UpdateNotice __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 
   public Tab_UpdateNotice[] Data { get { if (_Data == null) { int o = __p.__offset(4); int l = o != 0 ? __p.__vector_len(o) : 0; _Data = new Tab_UpdateNotice[l]; for (int j = 0; j < l; j++) { _Data[j] = GetData(j); }}return _Data;} }
@@ -111,7 +111,7 @@ _Wrong = Wrong;
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static Tab_UsedPaper GetRootAsTab_UsedPaper(ByteBuffer _bb) { return GetRootAsTab_UsedPaper(_bb, new Tab_UsedPaper()); }
   public static Tab_UsedPaper GetRootAsTab_UsedPaper(ByteBuffer _bb, Tab_UsedPaper obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; _TRUE = null; _Wrong = null; }
   public Tab_UsedPaper __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 
   public int Id { get { int o = __p.__offset(4); return o != 0 ? __p.bb.GetInt(o + __p.bb_pos) : (int)0; } }
@@ -145,7 +145,7 @@ _Data = Data;
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static Tabs_UsedPaper GetRootAsTabs_UsedPaper(ByteBuffer _bb) { return GetRootAsTabs_UsedPaper(_bb, new Tabs_UsedPaper()); }
   public static Tabs_UsedPaper GetRootAsTabs_UsedPaper(ByteBuffer _bb, Tabs_UsedPaper obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; _Data = null; }
   public Tabs_UsedPaper __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 
   public Tab_UsedPaper[] Data { get { if (_Data == null) { int o = __p.__offset(4); int l = o != 0 ? __p.__vector_len(o) : 0; _Data = new Tab_UsedPaper[l]; for (int j = 0; j < l; j++) { _Data[j] = GetData(j); }}return _Data;} }
@@ -180,7 +180,7 @@ _WeChatShareDes = WeChatShareDes;
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static Tab_WechatSDKInfo GetRootAsTab_WechatSDKInfo(ByteBuffer _bb) { return GetRootAsTab_WechatSDKInfo(_bb, new Tab_WechatSDKInfo()); }
   public static Tab_WechatSDKInfo GetRootAsTab_WechatSDKInfo(ByteBuffer _bb, Tab_WechatSDKInfo obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; _BundleID = null; _WeChatAppID = null; _WeChatAppSecret = null; _WeChatDownloadURl = null; _WeChatShareTitle = null; _WeChatShareDes = null; }
   public Tab_WechatSDKInfo __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 
   public int Id { get { int o = __p.__offset(4); return o != 0 ? __p.bb.GetInt(o + __p.bb_pos) : (int)0; } }
@@ -237,7 +237,7 @@ _Data = Data;
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static Tabs_WechatSDKInfo GetRootAsTabs_WechatSDKInfo(ByteBuffer _bb) { return GetRootAsTabs_WechatSDKInfo(_bb, new Tabs_WechatSDKInfo()); }
   public static Tabs_WechatSDKInfo GetRootAsTabs_WechatSDKInfo(ByteBuffer _bb, Tabs_WechatSDKInfo obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; _Data = null; }
   public Tabs_WechatSDKInfo __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 
   public Tab_WechatSDKInfo[] Data { get { if (_Data == null) { int o = __p.__offset(4); int l = o != 0 ? __p.__vector_len(o) : 0; _Data = new Tab_WechatSDKInfo[l]; for (int j = 0; j < l; j++) { _Data[j] = GetData(j); }}return _Data;} }
@@ -270,7 +270,7 @@ _IsNotice = IsNotice;
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static Tab_WeeklyActivityFreeReward GetRootAsTab_WeeklyActivityFreeReward(ByteBuffer _bb) { return GetRootAsTab_WeeklyActivityFreeReward(_bb, new Tab_WeeklyActivityFreeReward()); }
   public static Tab_WeeklyActivityFreeReward GetRootAsTab_WeeklyActivityFreeReward(ByteBuffer _bb, Tab_WeeklyActivityFreeReward obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; _Reward = null; _RewardName = null; _RewardCount = null; _IsBind = null; _IsNotice = null; }
   public Tab_WeeklyActivityFreeReward __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 
   public int Id { get { int o = __p.__offset(4); return o != 0 ? __p.bb.GetInt(o + __p.bb_pos) : (int)0; } }
@@ -340,7 +340,7 @@ _Data = Data;
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static Tabs_WeeklyActivityFreeReward GetRootAsTabs_WeeklyActivityFreeReward(ByteBuffer _bb) { return GetRootAsTabs_WeeklyActivityFreeReward(_bb, new Tabs_WeeklyActivityFreeReward()); }
   public static Tabs_WeeklyActivityFreeReward GetRootAsTabs_WeeklyActivityFreeReward(ByteBuffer _bb, Tabs_WeeklyActivityFreeReward obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; _Data = null; }
   public Tabs_WeeklyActivityFreeReward __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 
   public Tab_WeeklyActivityFreeReward[] Data { get { if (_Data == null) { int o = __p.__offset(4); int l = o != 0 ? __p.__vector_len(o) : 0; _Data = new Tab_WeeklyActivityFreeReward[l]; for (int j = 0; j < l; j++) { _Data[j] = GetData(j); }}return _Data;} }

@@ -31,7 +31,7 @@ public class Tabs_JiuDingBeautyExAtb : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static Tabs_JiuDingBeautyExAtb GetRootAsTabs_JiuDingBeautyExAtb(ByteBuffer _bb) { return GetRootAsTabs_JiuDingBeautyExAtb(_bb, new Tabs_JiuDingBeautyExAtb()); }
   public static Tabs_JiuDingBeautyExAtb GetRootAsTabs_JiuDingBeautyExAtb(ByteBuffer _bb, Tabs_JiuDingBeautyExAtb obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; _Data = null; }
   public Tabs_JiuDingBeautyExAtb __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 
   public Tab_JiuDingBeautyExAtb[] Data { get {

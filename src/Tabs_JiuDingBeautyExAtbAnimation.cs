@@ -31,7 +31,7 @@ public class Tabs_JiuDingBeautyExAtbAnimation : IFlatbufferObject
   public ByteBuffer ByteBuffer { get { return __p.bb; } }
   public static Tabs_JiuDingBeautyExAtbAnimation GetRootAsTabs_JiuDingBeautyExAtbAnimation(ByteBuffer _bb) { return GetRootAsTabs_JiuDingBeautyExAtbAnimation(_bb, new Tabs_JiuDingBeautyExAtbAnimation()); }
   public static Tabs_JiuDingBeautyExAtbAnimation GetRootAsTabs_JiuDingBeautyExAtbAnimation(ByteBuffer _bb, Tabs_JiuDingBeautyExAtbAnimation obj) { return (obj.__assign(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
-  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+  public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; _Data = null; }
   public Tabs_JiuDingBeautyExAtbAnimation __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 
   public Tab_JiuDingBeautyExAtbAnimation[] Data { get {

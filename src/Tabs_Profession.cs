@@ -9,7 +9,7 @@ namespace JaldeLio.Table
     public class Tabs_Profession : IFlatbufferObject
     {
 
-        public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; }
+        public void __init(int _i, ByteBuffer _bb) { __p.bb_pos = _i; __p.bb = _bb; _Data = null; }
         public Tabs_Profession __assign(int _i, ByteBuffer _bb) { __init(_i, _bb); return this; }
 
 

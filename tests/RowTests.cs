@@ -54,20 +54,31 @@ namespace JaldeLio.Table.Tests
 
             Assert.Null(tabs.GetDatabyIndex(-1));
             Assert.Null(tabs.GetDatabyIndex(2));
+
+            // The same root bound to another table hands out that table's rows.
+            Tabs_Profession.GetRootAsTabs_Profession(new ByteBuffer(TableFileWriter.Build(b => Profession(b, 3, "Monk", null))), tabs);
+            Assert.Equal(3, tabs.GetDatabyIndex(0).Id);
+            Assert.Equal("Monk", tabs.GetDatabyIndex(0).ProfessionName);
+        }
+
+        static byte[] LoginGift(int id, params int[] awards)
+        {
+            FlatBufferBuilder b = new FlatBufferBuilder(64);
+            b.StartVector(4, awards.Length, 4);
+            for (int i = awards.Length - 1; i >= 0; i--)
+                b.AddInt(awards[i]);
+            VectorOffset awardsOffset = b.EndVector();
+            b.StartTable(33);
+            b.AddInt(0, id, 0);
+            b.AddOffset(1, awardsOffset.Value, 0);
+            b.Finish(b.EndTable());
+            return b.SizedByteArray();
         }
 
         [Fact]
         public void LoginGiftIntVectorsReadBack()
         {
-            FlatBufferBuilder b = new FlatBufferBuilder(64);
-            b.StartVector(4, 3, 4);
-            b.AddInt(30); b.AddInt(20); b.AddInt(10);
-            VectorOffset awards = b.EndVector();
-            b.StartTable(33);
-            b.AddInt(0, 7, 0);
-            b.AddOffset(1, awards.Value, 0);
-            b.Finish(b.EndTable());
-            Tab_LoginGift row = Tab_LoginGift.GetRootAsTab_LoginGift(new ByteBuffer(b.SizedByteArray()));
+            Tab_LoginGift row = Tab_LoginGift.GetRootAsTab_LoginGift(new ByteBuffer(LoginGift(7, 10, 20, 30)));
 
             Assert.Equal(7, row.Id);
             Assert.Equal(new[] { 10, 20, 30 }, row.BaseAward1);
@@ -75,6 +86,11 @@ namespace JaldeLio.Table.Tests
             Assert.Equal(20, row.GetBaseAward1byIndex(1));
             Assert.Equal(0, row.GetBaseAward1byIndex(3));
             Assert.Equal(0, row.BaseAward1NumLength);
+
+            // The same instance bound to another table reads that table's awards, not the cached ones.
+            Tab_LoginGift.GetRootAsTab_LoginGift(new ByteBuffer(LoginGift(8, 5)), row);
+            Assert.Equal(new[] { 5 }, row.BaseAward1);
+            Assert.Equal(0, row.GetBaseAward1byIndex(1));
         }
     }
 }
