@@ -50,8 +50,7 @@ public class IxriNiaDecrypt
             buffer[i] ^= (byte)(i + 1);
         }
 
-        string str = Encoding.UTF8.GetString(buffer);
-        return str;
+        return Encoding.UTF8.GetString(buffer);
     }
 
     /// <summary>
@@ -143,7 +142,7 @@ public class IxriNiaDecrypt
     public static byte[] Decrypt(byte[] encrypted)
     {
         // An empty array throws here; types other than 1 and 2 return null.
-        int type = (int)encrypted[0];
+        int type = encrypted[0];
         switch (type)
         {
             case 1:
@@ -166,8 +165,7 @@ public class IxriNiaDecrypt
     public static WWW GetWWW(string path)
     {
         path = "file:///" + path;
-        WWW tmpWWW = new WWW(path);
-        return tmpWWW;
+        return new WWW(path);
     }
     #endregion
 }

@@ -20,7 +20,7 @@ namespace JaldeLio.Table
         /// This is the single hook every table read goes through. It can be reassigned to change
         /// where table bytes come from; by default it reads from the table bundle.
         /// </summary>
-        public static Func<string, byte[]> LoadFunc = new Func<string, byte[]>(s => TableManager.GetBytesForBundle(s));
+        public static Func<string, byte[]> LoadFunc = GetBytesForBundle;
         public static Thread curThread = null;
         public static byte[] assetBytes = null;
         public static bool bHasCopyTableToPersistentFolder = false;

@@ -33,23 +33,23 @@ namespace JaldeLio.Table
 			g_JiuDingBeautyGodAtb = new Dictionary<int, List<Tab_JiuDingBeautyGodAtb>>(nLength);
 			for (int i = 0; i < nLength; i++)
 			{
-				Tab_JiuDingBeautyGodAtb iter = jiuDingBeautyGodAtbTable.GetData(i);
+				Tab_JiuDingBeautyGodAtb row = jiuDingBeautyGodAtbTable.GetData(i);
 				// Null rows are skipped, not stored. Positions inside a list therefore count only
 				// non-null rows and can differ from raw table indices.
-				if (iter != null)
+				if (row != null)
 				{
-					int nKey = iter.Id;
-					List<Tab_JiuDingBeautyGodAtb> nTmpElement = null;
+					int nKey = row.Id;
+					List<Tab_JiuDingBeautyGodAtb> list = null;
 					// TryGetValue followed by Add keeps a single list per Id. Calling Add for a
 					// key that already exists would throw, so the lookup must come first.
-					if (!g_JiuDingBeautyGodAtb.TryGetValue(nKey, out nTmpElement))
+					if (!g_JiuDingBeautyGodAtb.TryGetValue(nKey, out list))
 					{
 						// The list starts with capacity 1 because most Ids have one row. A second
 						// row with the same Id makes the list grow on demand.
-						nTmpElement = new List<Tab_JiuDingBeautyGodAtb>(1);
-						g_JiuDingBeautyGodAtb.Add(nKey, nTmpElement);
+						list = new List<Tab_JiuDingBeautyGodAtb>(1);
+						g_JiuDingBeautyGodAtb.Add(nKey, list);
 					}
-					nTmpElement.Add(iter);
+					list.Add(row);
 				}
 			}
 			// This always returns true. An empty table still yields an empty, non-null dictionary,
@@ -64,7 +64,7 @@ namespace JaldeLio.Table
 		public static List<Tab_JiuDingBeautyGodAtb> GetJiuDingBeautyGodAtbByID(int nKey)
 		{
 			List<Tab_JiuDingBeautyGodAtb> result = null;
-			(GetJiuDingBeautyGodAtb()).TryGetValue(nKey, out result);
+			GetJiuDingBeautyGodAtb().TryGetValue(nKey, out result);
 			return result;
 		}
 		
@@ -111,17 +111,17 @@ namespace JaldeLio.Table
 			g_JiuDingBeautyGodComsume = new Dictionary<int, List<Tab_JiuDingBeautyGodComsume>>(nLength);
 			for (int i = 0; i < nLength; i++)
 			{
-				Tab_JiuDingBeautyGodComsume iter = jiuDingBeautyGodComsumeTable.GetData(i);
-				if (iter != null)
+				Tab_JiuDingBeautyGodComsume row = jiuDingBeautyGodComsumeTable.GetData(i);
+				if (row != null)
 				{
-					int nKey = iter.Id;
-					List<Tab_JiuDingBeautyGodComsume> nTmpElement = null;
-					if (!g_JiuDingBeautyGodComsume.TryGetValue(nKey, out nTmpElement))
+					int nKey = row.Id;
+					List<Tab_JiuDingBeautyGodComsume> list = null;
+					if (!g_JiuDingBeautyGodComsume.TryGetValue(nKey, out list))
 					{
-						nTmpElement = new List<Tab_JiuDingBeautyGodComsume>(1);
-						g_JiuDingBeautyGodComsume.Add(nKey, nTmpElement);
+						list = new List<Tab_JiuDingBeautyGodComsume>(1);
+						g_JiuDingBeautyGodComsume.Add(nKey, list);
 					}
-					nTmpElement.Add(iter);
+					list.Add(row);
 				}
 			}
 			return true;
@@ -133,7 +133,7 @@ namespace JaldeLio.Table
 		public static List<Tab_JiuDingBeautyGodComsume> GetJiuDingBeautyGodComsumeByID(int nKey)
 		{
 			List<Tab_JiuDingBeautyGodComsume> result = null;
-			(GetJiuDingBeautyGodComsume()).TryGetValue(nKey, out result);
+			GetJiuDingBeautyGodComsume().TryGetValue(nKey, out result);
 			return result;
 		}
 		
@@ -171,17 +171,17 @@ namespace JaldeLio.Table
 			g_JiuDingBeautyGodLevel = new Dictionary<int, List<Tab_JiuDingBeautyGodLevel>>(nLength);
 			for (int i = 0; i < nLength; i++)
 			{
-				Tab_JiuDingBeautyGodLevel iter = jiuDingBeautyGodLevelTable.GetData(i);
-				if (iter != null)
+				Tab_JiuDingBeautyGodLevel row = jiuDingBeautyGodLevelTable.GetData(i);
+				if (row != null)
 				{
-					int nKey = iter.Id;
-					List<Tab_JiuDingBeautyGodLevel> nTmpElement = null;
-					if (!g_JiuDingBeautyGodLevel.TryGetValue(nKey, out nTmpElement))
+					int nKey = row.Id;
+					List<Tab_JiuDingBeautyGodLevel> list = null;
+					if (!g_JiuDingBeautyGodLevel.TryGetValue(nKey, out list))
 					{
-						nTmpElement = new List<Tab_JiuDingBeautyGodLevel>(1);
-						g_JiuDingBeautyGodLevel.Add(nKey, nTmpElement);
+						list = new List<Tab_JiuDingBeautyGodLevel>(1);
+						g_JiuDingBeautyGodLevel.Add(nKey, list);
 					}
-					nTmpElement.Add(iter);
+					list.Add(row);
 				}
 			}
 			return true;
@@ -194,7 +194,7 @@ namespace JaldeLio.Table
 		public static List<Tab_JiuDingBeautyGodLevel> GetJiuDingBeautyGodLevelByID(int nKey)
 		{
 			List<Tab_JiuDingBeautyGodLevel> result = null;
-			(GetJiuDingBeautyGodLevel()).TryGetValue(nKey, out result);
+			GetJiuDingBeautyGodLevel().TryGetValue(nKey, out result);
 			return result;
 		}
 		
@@ -232,17 +232,17 @@ namespace JaldeLio.Table
 			g_JiuDingBeautyGodPart = new Dictionary<int, List<Tab_JiuDingBeautyGodPart>>(nLength);
 			for (int i = 0; i < nLength; i++)
 			{
-				Tab_JiuDingBeautyGodPart iter = jiuDingBeautyGodPartTable.GetData(i);
-				if (iter != null)
+				Tab_JiuDingBeautyGodPart row = jiuDingBeautyGodPartTable.GetData(i);
+				if (row != null)
 				{
-					int nKey = iter.Id;
-					List<Tab_JiuDingBeautyGodPart> nTmpElement = null;
-					if (!g_JiuDingBeautyGodPart.TryGetValue(nKey, out nTmpElement))
+					int nKey = row.Id;
+					List<Tab_JiuDingBeautyGodPart> list = null;
+					if (!g_JiuDingBeautyGodPart.TryGetValue(nKey, out list))
 					{
-						nTmpElement = new List<Tab_JiuDingBeautyGodPart>(1);
-						g_JiuDingBeautyGodPart.Add(nKey, nTmpElement);
+						list = new List<Tab_JiuDingBeautyGodPart>(1);
+						g_JiuDingBeautyGodPart.Add(nKey, list);
 					}
-					nTmpElement.Add(iter);
+					list.Add(row);
 				}
 			}
 			return true;
@@ -251,7 +251,7 @@ namespace JaldeLio.Table
 		public static List<Tab_JiuDingBeautyGodPart> GetJiuDingBeautyGodPartByID(int nKey)
 		{
 			List<Tab_JiuDingBeautyGodPart> result = null;
-			(GetJiuDingBeautyGodPart()).TryGetValue(nKey, out result);
+			GetJiuDingBeautyGodPart().TryGetValue(nKey, out result);
 			return result;
 		}
 		
@@ -288,17 +288,17 @@ namespace JaldeLio.Table
 			g_JiuDingAtb = new Dictionary<int, List<Tab_JiuDingAtb>>(nLength);
 			for (int i = 0; i < nLength; i++)
 			{
-				Tab_JiuDingAtb iter = jiuDingAtbTable.GetData(i);
-				if (iter != null)
+				Tab_JiuDingAtb row = jiuDingAtbTable.GetData(i);
+				if (row != null)
 				{
-					int nKey = iter.Id;
-					List<Tab_JiuDingAtb> nTmpElement = null;
-					if (!g_JiuDingAtb.TryGetValue(nKey, out nTmpElement))
+					int nKey = row.Id;
+					List<Tab_JiuDingAtb> list = null;
+					if (!g_JiuDingAtb.TryGetValue(nKey, out list))
 					{
-						nTmpElement = new List<Tab_JiuDingAtb>(1);
-						g_JiuDingAtb.Add(nKey, nTmpElement);
+						list = new List<Tab_JiuDingAtb>(1);
+						g_JiuDingAtb.Add(nKey, list);
 					}
-					nTmpElement.Add(iter);
+					list.Add(row);
 				}
 			}
 			return true;
@@ -307,7 +307,7 @@ namespace JaldeLio.Table
 		public static List<Tab_JiuDingAtb> GetJiuDingAtbByID(int nKey)
 		{
 			List<Tab_JiuDingAtb> result = null;
-			(GetJiuDingAtb()).TryGetValue(nKey, out result);
+			GetJiuDingAtb().TryGetValue(nKey, out result);
 			return result;
 		}
 		
@@ -344,17 +344,17 @@ namespace JaldeLio.Table
 			g_JiuDingBase = new Dictionary<int, List<Tab_JiuDingBase>>(nLength);
 			for (int i = 0; i < nLength; i++)
 			{
-				Tab_JiuDingBase iter = jiuDingBaseTable.GetData(i);
-				if (iter != null)
+				Tab_JiuDingBase row = jiuDingBaseTable.GetData(i);
+				if (row != null)
 				{
-					int nKey = iter.Id;
-					List<Tab_JiuDingBase> nTmpElement = null;
-					if (!g_JiuDingBase.TryGetValue(nKey, out nTmpElement))
+					int nKey = row.Id;
+					List<Tab_JiuDingBase> list = null;
+					if (!g_JiuDingBase.TryGetValue(nKey, out list))
 					{
-						nTmpElement = new List<Tab_JiuDingBase>(1);
-						g_JiuDingBase.Add(nKey, nTmpElement);
+						list = new List<Tab_JiuDingBase>(1);
+						g_JiuDingBase.Add(nKey, list);
 					}
-					nTmpElement.Add(iter);
+					list.Add(row);
 				}
 			}
 			return true;
@@ -363,7 +363,7 @@ namespace JaldeLio.Table
 		public static List<Tab_JiuDingBase> GetJiuDingBaseByID(int nKey)
 		{
 			List<Tab_JiuDingBase> result = null;
-			(GetJiuDingBase()).TryGetValue(nKey, out result);
+			GetJiuDingBase().TryGetValue(nKey, out result);
 			return result;
 		}
 		
@@ -403,17 +403,17 @@ namespace JaldeLio.Table
 			g_JiuDingBeauty = new Dictionary<int, List<Tab_JiuDingBeauty>>(nLength);
 			for (int i = 0; i < nLength; i++)
 			{
-				Tab_JiuDingBeauty iter = jiuDingBeautyTable.GetData(i);
-				if (iter != null)
+				Tab_JiuDingBeauty row = jiuDingBeautyTable.GetData(i);
+				if (row != null)
 				{
-					int nKey = iter.Id;
-					List<Tab_JiuDingBeauty> nTmpElement = null;
-					if (!g_JiuDingBeauty.TryGetValue(nKey, out nTmpElement))
+					int nKey = row.Id;
+					List<Tab_JiuDingBeauty> list = null;
+					if (!g_JiuDingBeauty.TryGetValue(nKey, out list))
 					{
-						nTmpElement = new List<Tab_JiuDingBeauty>(1);
-						g_JiuDingBeauty.Add(nKey, nTmpElement);
+						list = new List<Tab_JiuDingBeauty>(1);
+						g_JiuDingBeauty.Add(nKey, list);
 					}
-					nTmpElement.Add(iter);
+					list.Add(row);
 				}
 			}
 			return true;
@@ -422,7 +422,7 @@ namespace JaldeLio.Table
 		public static List<Tab_JiuDingBeauty> GetJiuDingBeautyByID(int nKey)
 		{
 			List<Tab_JiuDingBeauty> result = null;
-			(GetJiuDingBeauty()).TryGetValue(nKey, out result);
+			GetJiuDingBeauty().TryGetValue(nKey, out result);
 			return result;
 		}
 		
@@ -460,17 +460,17 @@ namespace JaldeLio.Table
 			g_JiuDingBeautyAnimation = new Dictionary<int, List<Tab_JiuDingBeautyAnimation>>(nLength);
 			for (int i = 0; i < nLength; i++)
 			{
-				Tab_JiuDingBeautyAnimation iter = jiuDingBeautyAnimationTable.GetData(i);
-				if (iter != null)
+				Tab_JiuDingBeautyAnimation row = jiuDingBeautyAnimationTable.GetData(i);
+				if (row != null)
 				{
-					int nKey = iter.Id;
-					List<Tab_JiuDingBeautyAnimation> nTmpElement = null;
-					if (!g_JiuDingBeautyAnimation.TryGetValue(nKey, out nTmpElement))
+					int nKey = row.Id;
+					List<Tab_JiuDingBeautyAnimation> list = null;
+					if (!g_JiuDingBeautyAnimation.TryGetValue(nKey, out list))
 					{
-						nTmpElement = new List<Tab_JiuDingBeautyAnimation>(1);
-						g_JiuDingBeautyAnimation.Add(nKey, nTmpElement);
+						list = new List<Tab_JiuDingBeautyAnimation>(1);
+						g_JiuDingBeautyAnimation.Add(nKey, list);
 					}
-					nTmpElement.Add(iter);
+					list.Add(row);
 				}
 			}
 			return true;
@@ -479,7 +479,7 @@ namespace JaldeLio.Table
 		public static List<Tab_JiuDingBeautyAnimation> GetJiuDingBeautyAnimationByID(int nKey)
 		{
 			List<Tab_JiuDingBeautyAnimation> result = null;
-			(GetJiuDingBeautyAnimation()).TryGetValue(nKey, out result);
+			GetJiuDingBeautyAnimation().TryGetValue(nKey, out result);
 			return result;
 		}
 		
@@ -516,17 +516,17 @@ namespace JaldeLio.Table
 			g_JiuDingBeautyAtb = new Dictionary<int, List<Tab_JiuDingBeautyAtb>>(nLength);
 			for (int i = 0; i < nLength; i++)
 			{
-				Tab_JiuDingBeautyAtb iter = jiuDingBeautyAtbTable.GetData(i);
-				if (iter != null)
+				Tab_JiuDingBeautyAtb row = jiuDingBeautyAtbTable.GetData(i);
+				if (row != null)
 				{
-					int nKey = iter.Id;
-					List<Tab_JiuDingBeautyAtb> nTmpElement = null;
-					if (!g_JiuDingBeautyAtb.TryGetValue(nKey, out nTmpElement))
+					int nKey = row.Id;
+					List<Tab_JiuDingBeautyAtb> list = null;
+					if (!g_JiuDingBeautyAtb.TryGetValue(nKey, out list))
 					{
-						nTmpElement = new List<Tab_JiuDingBeautyAtb>(1);
-						g_JiuDingBeautyAtb.Add(nKey, nTmpElement);
+						list = new List<Tab_JiuDingBeautyAtb>(1);
+						g_JiuDingBeautyAtb.Add(nKey, list);
 					}
-					nTmpElement.Add(iter);
+					list.Add(row);
 				}
 			}
 			return true;
@@ -535,7 +535,7 @@ namespace JaldeLio.Table
 		public static List<Tab_JiuDingBeautyAtb> GetJiuDingBeautyAtbByID(int nKey)
 		{
 			List<Tab_JiuDingBeautyAtb> result = null;
-			(GetJiuDingBeautyAtb()).TryGetValue(nKey, out result);
+			GetJiuDingBeautyAtb().TryGetValue(nKey, out result);
 			return result;
 		}
 		
@@ -573,17 +573,17 @@ namespace JaldeLio.Table
 			g_JiuDingBeautyQuestion = new Dictionary<int, List<Tab_JiuDingBeautyQuestion>>(nLength);
 			for (int i = 0; i < nLength; i++)
 			{
-				Tab_JiuDingBeautyQuestion iter = jiuDingBeautyQuestionTable.GetData(i);
-				if (iter != null)
+				Tab_JiuDingBeautyQuestion row = jiuDingBeautyQuestionTable.GetData(i);
+				if (row != null)
 				{
-					int nKey = iter.Id;
-					List<Tab_JiuDingBeautyQuestion> nTmpElement = null;
-					if (!g_JiuDingBeautyQuestion.TryGetValue(nKey, out nTmpElement))
+					int nKey = row.Id;
+					List<Tab_JiuDingBeautyQuestion> list = null;
+					if (!g_JiuDingBeautyQuestion.TryGetValue(nKey, out list))
 					{
-						nTmpElement = new List<Tab_JiuDingBeautyQuestion>(1);
-						g_JiuDingBeautyQuestion.Add(nKey, nTmpElement);
+						list = new List<Tab_JiuDingBeautyQuestion>(1);
+						g_JiuDingBeautyQuestion.Add(nKey, list);
 					}
-					nTmpElement.Add(iter);
+					list.Add(row);
 				}
 			}
 			return true;
@@ -592,7 +592,7 @@ namespace JaldeLio.Table
 		public static List<Tab_JiuDingBeautyQuestion> GetJiuDingBeautyQuestionByID(int nKey)
 		{
 			List<Tab_JiuDingBeautyQuestion> result = null;
-			(GetJiuDingBeautyQuestion()).TryGetValue(nKey, out result);
+			GetJiuDingBeautyQuestion().TryGetValue(nKey, out result);
 			return result;
 		}
 		
@@ -629,17 +629,17 @@ namespace JaldeLio.Table
 			g_JiuDingIntimacy = new Dictionary<int, List<Tab_JiuDingIntimacy>>(nLength);
 			for (int i = 0; i < nLength; i++)
 			{
-				Tab_JiuDingIntimacy iter = jiuDingIntimacyTable.GetData(i);
-				if (iter != null)
+				Tab_JiuDingIntimacy row = jiuDingIntimacyTable.GetData(i);
+				if (row != null)
 				{
-					int nKey = iter.Id;
-					List<Tab_JiuDingIntimacy> nTmpElement = null;
-					if (!g_JiuDingIntimacy.TryGetValue(nKey, out nTmpElement))
+					int nKey = row.Id;
+					List<Tab_JiuDingIntimacy> list = null;
+					if (!g_JiuDingIntimacy.TryGetValue(nKey, out list))
 					{
-						nTmpElement = new List<Tab_JiuDingIntimacy>(1);
-						g_JiuDingIntimacy.Add(nKey, nTmpElement);
+						list = new List<Tab_JiuDingIntimacy>(1);
+						g_JiuDingIntimacy.Add(nKey, list);
 					}
-					nTmpElement.Add(iter);
+					list.Add(row);
 				}
 			}
 			return true;
@@ -648,7 +648,7 @@ namespace JaldeLio.Table
 		public static List<Tab_JiuDingIntimacy> GetJiuDingIntimacyByID(int nKey)
 		{
 			List<Tab_JiuDingIntimacy> result = null;
-			(GetJiuDingIntimacy()).TryGetValue(nKey, out result);
+			GetJiuDingIntimacy().TryGetValue(nKey, out result);
 			return result;
 		}
 		
@@ -685,17 +685,17 @@ namespace JaldeLio.Table
 			g_JiuzhoudoushenBase = new Dictionary<int, List<Tab_JiuzhoudoushenBase>>(nLength);
 			for (int i = 0; i < nLength; i++)
 			{
-				Tab_JiuzhoudoushenBase iter = jiuzhoudoushenBaseTable.GetData(i);
-				if (iter != null)
+				Tab_JiuzhoudoushenBase row = jiuzhoudoushenBaseTable.GetData(i);
+				if (row != null)
 				{
-					int nKey = iter.Id;
-					List<Tab_JiuzhoudoushenBase> nTmpElement = null;
-					if (!g_JiuzhoudoushenBase.TryGetValue(nKey, out nTmpElement))
+					int nKey = row.Id;
+					List<Tab_JiuzhoudoushenBase> list = null;
+					if (!g_JiuzhoudoushenBase.TryGetValue(nKey, out list))
 					{
-						nTmpElement = new List<Tab_JiuzhoudoushenBase>(1);
-						g_JiuzhoudoushenBase.Add(nKey, nTmpElement);
+						list = new List<Tab_JiuzhoudoushenBase>(1);
+						g_JiuzhoudoushenBase.Add(nKey, list);
 					}
-					nTmpElement.Add(iter);
+					list.Add(row);
 				}
 			}
 			return true;
@@ -704,7 +704,7 @@ namespace JaldeLio.Table
 		public static List<Tab_JiuzhoudoushenBase> GetJiuzhoudoushenBaseByID(int nKey)
 		{
 			List<Tab_JiuzhoudoushenBase> result = null;
-			(GetJiuzhoudoushenBase()).TryGetValue(nKey, out result);
+			GetJiuzhoudoushenBase().TryGetValue(nKey, out result);
 			return result;
 		}
 		
@@ -741,17 +741,17 @@ namespace JaldeLio.Table
 			g_JiuzhoudoushenInherit = new Dictionary<int, List<Tab_JiuzhoudoushenInherit>>(nLength);
 			for (int i = 0; i < nLength; i++)
 			{
-				Tab_JiuzhoudoushenInherit iter = jiuzhoudoushenInheritTable.GetData(i);
-				if (iter != null)
+				Tab_JiuzhoudoushenInherit row = jiuzhoudoushenInheritTable.GetData(i);
+				if (row != null)
 				{
-					int nKey = iter.Id;
-					List<Tab_JiuzhoudoushenInherit> nTmpElement = null;
-					if (!g_JiuzhoudoushenInherit.TryGetValue(nKey, out nTmpElement))
+					int nKey = row.Id;
+					List<Tab_JiuzhoudoushenInherit> list = null;
+					if (!g_JiuzhoudoushenInherit.TryGetValue(nKey, out list))
 					{
-						nTmpElement = new List<Tab_JiuzhoudoushenInherit>(1);
-						g_JiuzhoudoushenInherit.Add(nKey, nTmpElement);
+						list = new List<Tab_JiuzhoudoushenInherit>(1);
+						g_JiuzhoudoushenInherit.Add(nKey, list);
 					}
-					nTmpElement.Add(iter);
+					list.Add(row);
 				}
 			}
 			return true;
@@ -760,7 +760,7 @@ namespace JaldeLio.Table
 		public static List<Tab_JiuzhoudoushenInherit> GetJiuzhoudoushenInheritByID(int nKey)
 		{
 			List<Tab_JiuzhoudoushenInherit> result = null;
-			(GetJiuzhoudoushenInherit()).TryGetValue(nKey, out result);
+			GetJiuzhoudoushenInherit().TryGetValue(nKey, out result);
 			return result;
 		}
 		
@@ -798,17 +798,17 @@ namespace JaldeLio.Table
 			g_JiuzhoudoushenLevelReward = new Dictionary<int, List<Tab_JiuzhoudoushenLevelReward>>(nLength);
 			for (int i = 0; i < nLength; i++)
 			{
-				Tab_JiuzhoudoushenLevelReward iter = jiuzhoudoushenLevelRewardTable.GetData(i);
-				if (iter != null)
+				Tab_JiuzhoudoushenLevelReward row = jiuzhoudoushenLevelRewardTable.GetData(i);
+				if (row != null)
 				{
-					int nKey = iter.Id;
-					List<Tab_JiuzhoudoushenLevelReward> nTmpElement = null;
-					if (!g_JiuzhoudoushenLevelReward.TryGetValue(nKey, out nTmpElement))
+					int nKey = row.Id;
+					List<Tab_JiuzhoudoushenLevelReward> list = null;
+					if (!g_JiuzhoudoushenLevelReward.TryGetValue(nKey, out list))
 					{
-						nTmpElement = new List<Tab_JiuzhoudoushenLevelReward>(1);
-						g_JiuzhoudoushenLevelReward.Add(nKey, nTmpElement);
+						list = new List<Tab_JiuzhoudoushenLevelReward>(1);
+						g_JiuzhoudoushenLevelReward.Add(nKey, list);
 					}
-					nTmpElement.Add(iter);
+					list.Add(row);
 				}
 			}
 			return true;
@@ -817,7 +817,7 @@ namespace JaldeLio.Table
 		public static List<Tab_JiuzhoudoushenLevelReward> GetJiuzhoudoushenLevelRewardByID(int nKey)
 		{
 			List<Tab_JiuzhoudoushenLevelReward> result = null;
-			(GetJiuzhoudoushenLevelReward()).TryGetValue(nKey, out result);
+			GetJiuzhoudoushenLevelReward().TryGetValue(nKey, out result);
 			return result;
 		}
 		
@@ -855,17 +855,17 @@ namespace JaldeLio.Table
 			g_JiuzhoudoushenSeasonSortReward = new Dictionary<int, List<Tab_JiuzhoudoushenSeasonSortReward>>(nLength);
 			for (int i = 0; i < nLength; i++)
 			{
-				Tab_JiuzhoudoushenSeasonSortReward iter = jiuzhoudoushenSeasonSortRewardTable.GetData(i);
-				if (iter != null)
+				Tab_JiuzhoudoushenSeasonSortReward row = jiuzhoudoushenSeasonSortRewardTable.GetData(i);
+				if (row != null)
 				{
-					int nKey = iter.Id;
-					List<Tab_JiuzhoudoushenSeasonSortReward> nTmpElement = null;
-					if (!g_JiuzhoudoushenSeasonSortReward.TryGetValue(nKey, out nTmpElement))
+					int nKey = row.Id;
+					List<Tab_JiuzhoudoushenSeasonSortReward> list = null;
+					if (!g_JiuzhoudoushenSeasonSortReward.TryGetValue(nKey, out list))
 					{
-						nTmpElement = new List<Tab_JiuzhoudoushenSeasonSortReward>(1);
-						g_JiuzhoudoushenSeasonSortReward.Add(nKey, nTmpElement);
+						list = new List<Tab_JiuzhoudoushenSeasonSortReward>(1);
+						g_JiuzhoudoushenSeasonSortReward.Add(nKey, list);
 					}
-					nTmpElement.Add(iter);
+					list.Add(row);
 				}
 			}
 			return true;
@@ -874,7 +874,7 @@ namespace JaldeLio.Table
 		public static List<Tab_JiuzhoudoushenSeasonSortReward> GetJiuzhoudoushenSeasonSortRewardByID(int nKey)
 		{
 			List<Tab_JiuzhoudoushenSeasonSortReward> result = null;
-			(GetJiuzhoudoushenSeasonSortReward()).TryGetValue(nKey, out result);
+			GetJiuzhoudoushenSeasonSortReward().TryGetValue(nKey, out result);
 			return result;
 		}
 		
@@ -915,17 +915,17 @@ namespace JaldeLio.Table
 			g_KeyCode = new Dictionary<int, List<Tab_KeyCode>>(nLength);
 			for (int i = 0; i < nLength; i++)
 			{
-				Tab_KeyCode iter = keyCodeTable.GetData(i);
-				if (iter != null)
+				Tab_KeyCode row = keyCodeTable.GetData(i);
+				if (row != null)
 				{
-					int nKey = iter.Id;
-					List<Tab_KeyCode> nTmpElement = null;
-					if (!g_KeyCode.TryGetValue(nKey, out nTmpElement))
+					int nKey = row.Id;
+					List<Tab_KeyCode> list = null;
+					if (!g_KeyCode.TryGetValue(nKey, out list))
 					{
-						nTmpElement = new List<Tab_KeyCode>(1);
-						g_KeyCode.Add(nKey, nTmpElement);
+						list = new List<Tab_KeyCode>(1);
+						g_KeyCode.Add(nKey, list);
 					}
-					nTmpElement.Add(iter);
+					list.Add(row);
 				}
 			}
 			return true;
@@ -934,7 +934,7 @@ namespace JaldeLio.Table
 		public static List<Tab_KeyCode> GetKeyCodeByID(int nKey)
 		{
 			List<Tab_KeyCode> result = null;
-			(GetKeyCode()).TryGetValue(nKey, out result);
+			GetKeyCode().TryGetValue(nKey, out result);
 			return result;
 		}
 		

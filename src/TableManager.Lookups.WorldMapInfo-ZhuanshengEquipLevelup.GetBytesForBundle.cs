@@ -273,7 +273,7 @@ namespace JaldeLio.Table
 
 
         /// <summary>
-        /// file name, not including extension!
+        /// file name with its extension, as X.bin.bytes
         /// </summary>
         private static byte[] GetBytesForBundle(string filename)
         {
@@ -289,8 +289,7 @@ namespace JaldeLio.Table
             // bundle bytes are returned as stored.
             if (File.Exists(loadPath))
             {
-                byte[] loadData = IxriNiaDecrypt.DecryptTxt_ReturnBytes(loadPath);
-                return loadData;
+                return IxriNiaDecrypt.DecryptTxt_ReturnBytes(loadPath);
             }
 
             AssetBundle assetBundle = GetTableAssetBundle();
